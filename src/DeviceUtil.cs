@@ -12,8 +12,8 @@ public class DeviceUtil
 		// Ratio example: 1536 high by 2048 wide gives 0.75, below 1.34, and height over 1024 gives
 		// Screen_Large_Ipad. If width and height are both 0 the ratio is NaN, the ratio test
 		// fails, height <= 1334 holds, and Screen_Small is returned.
-		float num = height / width;
-		if ((double)num < 1.34)
+		float ratio = height / width;
+		if (ratio < 1.34)
 		{
 			if (height > 1024f)
 			{
