@@ -59,7 +59,6 @@ public class DeviceUtil
 
 	public static bool UIResolutionType768()
 	{
-		float width = UnityEngine.Screen.currentResolution.width;
 		float height = UnityEngine.Screen.currentResolution.height;
 		ResolutionType resolutionType = ScreenType();
 		if (resolutionType == ResolutionType.Screen_Large_Ipad || resolutionType == ResolutionType.Screen_Small_Ipad)
